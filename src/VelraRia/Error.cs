@@ -1,5 +1,16 @@
 namespace VelraRia
 {
+	// @brief 실패했을 때의 에러 내용.
+	public class Error
+	{
+		public string message;
+
+		public Error( string message )
+		{
+			this.message = message;
+		}
+	}
+
 	/// <summary>
 	/// Same result shape as CompletionHandler, plus the Api member saying which call produced it,
 	/// so one handler can serve several calls.
